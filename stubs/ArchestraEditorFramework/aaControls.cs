@@ -26,8 +26,14 @@ namespace ArchestraEditorFramework
 		}
 	}
 
+	/// <summary>A tab page; its size before the editor lays it out is that of an editor's page.</summary>
 	public class aaTabPage : TabPage
 	{
+		protected override Size DefaultSize
+		{
+			get { return new Size(700, 580); }
+		}
+
 		public string Dictionary { get; set; }
 		public string PhraseID { get; set; }
 	}
@@ -231,7 +237,7 @@ namespace ArchestraEditorFramework
 		void UpdateState()
 		{
 			if (form != null)
-				Enabled = !form.ReadOnly && Lock != null && Lock != LockedInParent;
+				Enabled = !form.ReadOnly && Lock != LockedInParent;
 			Invalidate();
 		}
 

@@ -196,7 +196,10 @@ namespace ArchestraEditorFramework
 		}
 	}
 
-	/// <summary>The items of one primitive (&lt;name&gt;.ItemList) with their references.</summary>
+	/// <summary>
+	/// The items of one primitive (&lt;name&gt;.ItemList) with their references; it shows them
+	/// anew from the object whenever it changes them.
+	/// </summary>
 	public class aaDynamicAttributeList : aaListView
 	{
 		string primitive = "";
@@ -207,14 +210,33 @@ namespace ArchestraEditorFramework
 			Columns.Add("Reference", 300);
 		}
 
-		/// <summary>Shows the items of the named primitive; "" clears the list.</summary>
+		string[] ObjectItems
+		{
+			get { return EditedObject.Strings(Form.GetData(primitive + ".ItemList")); }
+		}
+
+		/// <summary>
+		/// Shows the items of the named primitive; "" clears the list. Like a refresh of the real
+		/// list, it raises Adding for the items it shows once the caller's event has finished.
+		/// </summary>
 		public void SetPrimitive(string name)
 		{
 			primitive = name ?? "";
+			ShowItems();
+			if (IsHandleCreated)
+				BeginInvoke(new MethodInvoker(delegate
+				{
+					if (Items.Count > 0)
+						OnAdding();
+				}));
+		}
+
+		void ShowItems()
+		{
 			Items.Clear();
 			if (primitive.Length == 0 || Form == null)
 				return;
-			foreach (string item in EditedObject.Strings(Form.GetData(primitive + ".ItemList")))
+			foreach (string item in ObjectItems)
 			{
 				Form.SetData(primitive + "._AliasReference", "", item);
 				Items.Add(new ListViewItem(new[] { item, Convert.ToString(Form.GetData(primitive + "._AliasReference")) }));
@@ -236,21 +258,21 @@ namespace ArchestraEditorFramework
 		{
 			if (ReadOnly || primitive.Length == 0)
 				return;
-			string[] items = EditedObject.Strings(Form.GetData(primitive + ".ItemList"));
+			string[] items = ObjectItems;
 			string[] aliases = EditedObject.Strings(Form.GetData(primitive + ".AliasDatabase"));
 			var newItems = items.ToList();
 			var newAliases = Enumerable.Range(0, items.Length).Select(i => i < aliases.Length ? aliases[i] : "").ToList();
 			for (int i = 0; i < names.Length; i++)
 			{
 				string name = Convert.ToString(names[i]);
-				if (Contains(name))
+				if (newItems.Contains(name, StringComparer.OrdinalIgnoreCase))
 					continue;
 				newItems.Add(name);
 				newAliases.Add(Convert.ToString(references[i]));
-				Items.Add(new ListViewItem(new[] { name, Convert.ToString(references[i]) }));
 			}
 			Form.SetData(primitive + ".ItemList", newItems.ToArray());
 			Form.SetData(primitive + ".AliasDatabase", newAliases.ToArray());
+			ShowItems();
 			OnAdding();
 		}
 
@@ -259,10 +281,9 @@ namespace ArchestraEditorFramework
 		{
 			if (ReadOnly || primitive.Length == 0 || SelectedItems.Count == 0)
 				return false;
-			ListViewItem[] rows = SelectedItems.Cast<ListViewItem>().ToArray();
-			Form.SetData(primitive + "._ItemRemove", "", rows.Select(r => (object)r.Text).ToArray());
-			foreach (ListViewItem row in rows)
-				Items.Remove(row);
+			object[] names = SelectedItems.Cast<ListViewItem>().Select(r => (object)r.Text).ToArray();
+			Form.SetData(primitive + "._ItemRemove", "", names);
+			ShowItems();
 			return true;
 		}
 	}

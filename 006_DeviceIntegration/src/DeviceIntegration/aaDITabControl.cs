@@ -346,6 +346,7 @@ protected override void Dispose( bool disposing )
             this.m_AttributeLock.Size = new System.Drawing.Size(20, 20);
             this.m_AttributeLock.TabIndex = 0;
             this.m_AttributeLock.TabStop = false;
+            this.m_AttributeLock.Click += new System.EventHandler(this.AttributeLock_Click);
             // 
             // m_ItemImportAttributeButton
             // 
