@@ -25,12 +25,12 @@ namespace EditorHost
 			EditedObject editedObject;
 			try
 			{
-				editor = CreateEditor(args[0]);
 				editedObject = EditedObject.Load(args[1]);
+				editor = CreateEditor(args[0]);
 			}
 			catch (Exception e)
 			{
-				Console.Error.WriteLine(e.Message);
+				Console.Error.WriteLine(e.GetBaseException().Message);
 				return 1;
 			}
 			Application.Run(CreateWindow(editor, editedObject, args[1]));
