@@ -71,7 +71,7 @@ namespace ArchestraEditorFramework
 
 		public void LogException(Exception exception)
 		{
-			Console.Error.WriteLine("Exception: " + exception);
+			Console.Error.WriteLine("Exception: " + exception.GetType().Name + ": " + exception.Message);
 		}
 
 		public void LogWarning(string message)

@@ -42,11 +42,6 @@ namespace ArchestraEditorFramework
 				Adding(this, new AddingEventArgs());
 		}
 
-		protected bool Contains(string text)
-		{
-			return Items.Cast<ListViewItem>().Any(i => string.Equals(i.Text, text, StringComparison.OrdinalIgnoreCase));
-		}
-
 		/// <summary>Asks for one text per prompt in a small dialog; null when cancelled.</summary>
 		protected static string[] Ask(string title, string[] prompts)
 		{
@@ -115,6 +110,11 @@ namespace ArchestraEditorFramework
 				Columns.Add(attribute == Attributes[0] ? "Name" : attribute, 150);
 			foreach (string name in EditedObject.Strings(Form.GetData(Attributes[0])))
 				AddRow(name);
+		}
+
+		bool Contains(string text)
+		{
+			return Items.Cast<ListViewItem>().Any(i => string.Equals(i.Text, text, StringComparison.OrdinalIgnoreCase));
 		}
 
 		void AddRow(string name)
