@@ -89,6 +89,22 @@ namespace ArchestraEditorFramework
 			get { return editedObject; }
 		}
 
+		/// <summary>
+		/// Shows a control's attribute through show (when the object has it) and disables the
+		/// control where the value is read-only; returns the form that the control writes the
+		/// user's changes to, or null for a control with no attribute.
+		/// </summary>
+		internal aaBaseEditorForm Bind(Control control, string attribute, Action<object> show)
+		{
+			if (string.IsNullOrEmpty(attribute))
+				return null;
+			object value = GetData(attribute);
+			if (value != null)
+				show(value);
+			control.Enabled = !IsReadOnly(attribute);
+			return this;
+		}
+
 		/// <summary>True when the user may not change the attribute's value here.</summary>
 		internal bool IsReadOnly(string attribute)
 		{

@@ -74,13 +74,7 @@ namespace ArchestraEditorFramework
 
 		void IaaBound.Bind(aaBaseEditorForm form)
 		{
-			if (string.IsNullOrEmpty(Attribute))
-				return;
-			object value = form.GetData(Attribute);
-			if (value != null)
-				Checked = Convert.ToBoolean(value, CultureInfo.InvariantCulture);
-			Enabled = !form.IsReadOnly(Attribute);
-			this.form = form;
+			this.form = form.Bind(this, Attribute, value => Checked = Convert.ToBoolean(value, CultureInfo.InvariantCulture));
 		}
 
 		protected override void OnCheckedChanged(EventArgs e)
@@ -106,11 +100,7 @@ namespace ArchestraEditorFramework
 
 		void IaaBound.Bind(aaBaseEditorForm form)
 		{
-			if (string.IsNullOrEmpty(Attribute))
-				return;
-			Text = Convert.ToString(form.GetData(Attribute), CultureInfo.InvariantCulture);
-			Enabled = !form.IsReadOnly(Attribute);
-			this.form = form;
+			this.form = form.Bind(this, Attribute, value => Text = Convert.ToString(value, CultureInfo.InvariantCulture));
 		}
 
 		protected override void OnTextChanged(EventArgs e)
@@ -136,13 +126,7 @@ namespace ArchestraEditorFramework
 
 		void IaaBound.Bind(aaBaseEditorForm form)
 		{
-			if (string.IsNullOrEmpty(Attribute))
-				return;
-			object value = form.GetData(Attribute);
-			if (value != null)
-				Value = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
-			Enabled = !form.IsReadOnly(Attribute);
-			this.form = form;
+			this.form = form.Bind(this, Attribute, value => Value = Convert.ToDecimal(value, CultureInfo.InvariantCulture));
 		}
 
 		protected override void OnValueChanged(EventArgs e)
@@ -174,17 +158,13 @@ namespace ArchestraEditorFramework
 
 		void IaaBound.Bind(aaBaseEditorForm form)
 		{
-			if (string.IsNullOrEmpty(Attribute))
-				return;
-			string[] choices = form.GetData(Attribute, "enum") as string[];
+			string[] choices = string.IsNullOrEmpty(Attribute) ? null : form.GetData(Attribute, "enum") as string[];
 			if (choices != null)
 			{
 				Items.Clear();
 				Items.AddRange(choices);
 			}
-			SelectedIndex = Items.IndexOf(Convert.ToString(form.GetData(Attribute), CultureInfo.InvariantCulture));
-			Enabled = !form.IsReadOnly(Attribute);
-			this.form = form;
+			this.form = form.Bind(this, Attribute, value => SelectedIndex = Items.IndexOf(Convert.ToString(value, CultureInfo.InvariantCulture)));
 		}
 
 		internal void RaiseInitialized()
