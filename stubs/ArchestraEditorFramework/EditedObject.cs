@@ -132,9 +132,6 @@ namespace ArchestraEditorFramework
 				case "lock":
 					a.Lock = Convert.ToString(value, CultureInfo.InvariantCulture);
 					break;
-				case "valuereadonly":
-					a.ValueReadOnly = Convert.ToBoolean(value, CultureInfo.InvariantCulture);
-					break;
 				default:
 					throw new ArgumentException("Unknown property '" + property + "' of " + attribute);
 			}
