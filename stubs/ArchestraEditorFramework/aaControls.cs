@@ -111,22 +111,16 @@ namespace ArchestraEditorFramework
 		}
 	}
 
-	/// <summary>An up-down whose value is kept within its range, as the designer code sets it.</summary>
+	/// <summary>An up-down; the object's value is shown kept within its range.</summary>
 	public class aaCustomUpDown : NumericUpDown, IaaBound
 	{
 		aaBaseEditorForm form;
 
 		public string Attribute { get; set; }
 
-		public new decimal Value
-		{
-			get { return base.Value; }
-			set { base.Value = Math.Min(Maximum, Math.Max(Minimum, value)); }
-		}
-
 		void IaaBound.Bind(aaBaseEditorForm form)
 		{
-			this.form = form.Bind(this, Attribute, value => Value = Convert.ToDecimal(value, CultureInfo.InvariantCulture));
+			this.form = form.Bind(this, Attribute, value => Value = Math.Min(Maximum, Math.Max(Minimum, Convert.ToDecimal(value, CultureInfo.InvariantCulture))));
 		}
 
 		protected override void OnValueChanged(EventArgs e)

@@ -378,7 +378,7 @@ namespace ModbusSerialLineEditor
 			this.aaReconnectDelay.TabIndex = 5;
 			this.aaReconnectDelay.TabStop = false;
 			this.aaReconnectDelay.Value = new decimal(new int[] {
-																	0,
+																	1,
 																	0,
 																	0,
 																	0});

@@ -751,7 +751,7 @@ private System.ComponentModel.Container components = null;
         this.aaExtendedRegisterRead.TabIndex = 11;
         this.aaExtendedRegisterRead.TabStop = false;
         this.aaExtendedRegisterRead.Value = new System.Decimal(new int[] {
-            122,
+            120,
             0,
             0,
             0});

@@ -429,7 +429,7 @@ namespace ModbusSerialPLCEditor
 			this.aaHoldingRegisterRead.TabIndex = 5;
 			this.aaHoldingRegisterRead.TabStop = false;
 			this.aaHoldingRegisterRead.Value = new decimal(new int[] {
-																		 0,
+																		 1,
 																		 0,
 																		 0,
 																		 0});
@@ -483,7 +483,7 @@ namespace ModbusSerialPLCEditor
 			this.aaCoilWrite.TabIndex = 3;
 			this.aaCoilWrite.TabStop = false;
 			this.aaCoilWrite.Value = new decimal(new int[] {
-															   0,
+															   1,
 															   0,
 															   0,
 															   0});
@@ -537,7 +537,7 @@ namespace ModbusSerialPLCEditor
 			this.aaHoldingRegisterWrite.TabIndex = 7;
 			this.aaHoldingRegisterWrite.TabStop = false;
 			this.aaHoldingRegisterWrite.Value = new decimal(new int[] {
-																		  0,
+																		  1,
 																		  0,
 																		  0,
 																		  0});
@@ -977,7 +977,7 @@ namespace ModbusSerialPLCEditor
 			this.aaSlaveAddress.TabIndex = 1;
 			this.aaSlaveAddress.TabStop = false;
 			this.aaSlaveAddress.Value = new decimal(new int[] {
-																  0,
+																  1,
 																  0,
 																  0,
 																  0});

@@ -465,7 +465,7 @@ namespace ModbusSerialQuantumEditor
 			this.aaExtendedRegisterRead.TabIndex = 11;
 			this.aaExtendedRegisterRead.TabStop = false;
 			this.aaExtendedRegisterRead.Value = new decimal(new int[] {
-			122,
+			120,
 			0,
 			0,
 			0});

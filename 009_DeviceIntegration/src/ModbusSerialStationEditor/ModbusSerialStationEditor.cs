@@ -321,7 +321,7 @@ namespace ModbusSerialStationEditor
 			this.aaReconnectDelay.TabIndex = 5;
 			this.aaReconnectDelay.TabStop = false;
 			this.aaReconnectDelay.Value = new decimal(new int[] {
-			0,
+			1,
 			0,
 			0,
 			0});
