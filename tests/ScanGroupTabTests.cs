@@ -124,8 +124,10 @@ namespace ModbusSerialEditors.Tests
 			using (EditorSession session = OpenPlc())
 			{
 				EditorSession.Select(session.OnTab<aaDynamicPrimitiveList>(Tab, "m_PrimitiveList"), "Fast");
+				Button export = session.OnTab<Button>(Tab, "m_ItemExportAttributeButton");
+				Assert.True(export.Enabled);
 				string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
-				EditorSession.WithDialogs(session.OnTab<Button>(Tab, "m_ItemExportAttributeButton").PerformClick, EditorSession.ChooseFile(file));
+				EditorSession.WithDialogs(export.PerformClick, EditorSession.ChooseFile(file));
 				Assert.Equal(new[] { "\"Level\",\"40001\"", "\"Flow\",\"40002\"" }, File.ReadAllLines(file));
 				File.Delete(file);
 			}

@@ -215,20 +215,11 @@ namespace ArchestraEditorFramework
 			get { return EditedObject.Strings(Form.GetData(primitive + ".ItemList")); }
 		}
 
-		/// <summary>
-		/// Shows the items of the named primitive; "" clears the list. Like a refresh of the real
-		/// list, it raises Adding for the items it shows once the caller's event has finished.
-		/// </summary>
+		/// <summary>Shows the items of the named primitive; "" clears the list.</summary>
 		public void SetPrimitive(string name)
 		{
 			primitive = name ?? "";
 			ShowItems();
-			if (IsHandleCreated)
-				BeginInvoke(new MethodInvoker(delegate
-				{
-					if (Items.Count > 0)
-						OnAdding();
-				}));
 		}
 
 		void ShowItems()

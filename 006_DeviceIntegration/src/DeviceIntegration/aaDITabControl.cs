@@ -632,7 +632,7 @@ protected override void Dispose( bool disposing )
                 m_RemovePrimitiveButton.Enabled = allowDelete;
                 m_AddAttributeButton.Enabled    = allowDelete;
                 m_ItemImportAttributeButton.Enabled = allowDelete;
-				m_ItemExportAttributeButton.Enabled = (m_AttributeList.SelectedItems.Count > 0);
+				m_ItemExportAttributeButton.Enabled = (m_AttributeList.Items.Count > 0);
 
                 m_RemoveAttributeButton.Enabled = (m_AttributeList.SelectedItems.Count > 0);
             }
