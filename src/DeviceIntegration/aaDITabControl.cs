@@ -768,7 +768,7 @@ protected override void Dispose( bool disposing )
                                 {
                                     for (int i = 0; i < nameArray.Count; i++)
                                     {
-                                        if (string.Compare((string)itemName, (string)nameArray[i], true) == 0)
+                                        if (string.Compare(itemName, (string)nameArray[i], true) == 0)
                                         {
                                             m_ParentForm.SetData(aliasRefAttrib, "", itemName);
                                             string myStr = System.Convert.ToString(m_ParentForm.GetData(aliasRefAttrib));

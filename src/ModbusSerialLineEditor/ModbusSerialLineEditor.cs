@@ -65,9 +65,9 @@ namespace ModbusSerialLineEditor
 			//--Add Alarms tab to the tab pages collection
 			try
 			{
-				global::DeviceIntegration.AlarmsTabPage aaAlarmsTabPage; 
+				DeviceIntegration.AlarmsTabPage aaAlarmsTabPage; 
 			
-				aaAlarmsTabPage = new global::DeviceIntegration.AlarmsTabPage();
+				aaAlarmsTabPage = new DeviceIntegration.AlarmsTabPage();
 				MainTabPages.Add (aaAlarmsTabPage);
 				aaAlarmsTabPage = null;
 			}
