@@ -1604,8 +1604,8 @@ private System.ComponentModel.Container components = null;
 			{
 				// Any value Convert.ToBoolean accepts is mapped onto the two combo items. This
 				// relies on the same item order that the commit handler writes back as an index.
-				bool m_Value = System.Convert.ToBoolean(oValue);
-				if (!m_Value)
+				bool bBitOrderFormat = System.Convert.ToBoolean(oValue);
+				if (!bBitOrderFormat)
 				{
                     aaBitOrderFormatComboBox.SelectedIndex = 0;
 				}

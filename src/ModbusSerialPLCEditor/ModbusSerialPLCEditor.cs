@@ -1252,8 +1252,8 @@ namespace ModbusSerialPLCEditor
 				// The attribute is held as a boolean, and its order matches the item list: false
 				// selects the first item ("B1 … B16") and true selects the second. Reordering the
 				// designer items would swap the meaning.
-				bool bTemp = Convert.ToBoolean( Data );
-				if( bTemp == false ) 
+				bool bBitOrderFormat = Convert.ToBoolean( Data );
+				if( bBitOrderFormat == false ) 
 				{
 					this.aaBitOrderFormatComboBox.SelectedIndex = 0;
 				}
